@@ -1,4 +1,6 @@
+using UnityEditor;
 using Unity.Services.Core.Editor;
+using Unity.Services.Core.Editor.Environments;
 
 namespace Unity.Services.CloudSave.Settings
 {
@@ -16,7 +18,8 @@ namespace Unity.Services.CloudSave.Settings
         {
             // The three {0}, {1} and {2} placeholders are filled in order with organization,
             // project and environment, so keep that order.
-            return "https://dashboard.unity3d.com/organizations/{0}/projects/{1}/environments/{2}/cloud-save?ref=package-manager";
+            return string.Format("https://dashboard.unity3d.com/organizations/{0}/projects/{1}/environments/{2}/cloud-save?ref=package-manager",
+                CloudProjectSettings.organizationKey, CloudProjectSettings.projectId, EnvironmentsApi.Instance.ActiveEnvironmentId);
         }
     }
 }

@@ -1,8 +1,6 @@
-using UnityEditor;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Unity.Services.Core.Editor;
-using Unity.Services.Core.Editor.Environments;
 
 namespace Unity.Services.CloudSave.Settings
 {
@@ -12,9 +10,7 @@ namespace Unity.Services.CloudSave.Settings
         {
             if (service.HasDashboard)
             {
-                Add(new Button(() => Application.OpenURL(string.Format(service.GetFormattedDashboardUrl(),
-                    CloudProjectSettings.organizationKey, CloudProjectSettings.projectId,
-                    EnvironmentsApi.Instance.ActiveEnvironmentId))) { text = "Go to Dashboard" });
+                Add(new Button(() => Application.OpenURL(service.GetFormattedDashboardUrl())) { text = "Go to Dashboard" });
             }
         }
     }
