@@ -28,7 +28,7 @@ namespace Unity.Services.CloudSave.Settings
             return new CloudSaveServiceDetail(EditorGameService);
         }
 
-        public override void OnActivate(string searchContext, UnityEngine.UIElements.VisualElement rootElement)
+        public override void OnActivate(string searchContext, VisualElement rootElement)
         {
             base.OnActivate(searchContext, rootElement);
         }
